@@ -28,19 +28,20 @@ namespace Plugin.Extension.LogEventSinks
             var message = logEvent.RenderMessage(_formatProvider);
             switch (logEvent.Level)
             {
-                // This guarded case must stay above the plain Error case, or the exception would
-                // never reach the till log.
+                // These guarded cases must stay above the plain Error and Fatal cases, or the
+                // exception would never reach the till log.
                 case LogEventLevel.Error when logEvent.Exception != null:
+                case LogEventLevel.Fatal when logEvent.Exception != null:
                     PluginContext.Log.Error(message, logEvent.Exception);
                     return;
                 case LogEventLevel.Error:
+                case LogEventLevel.Fatal:
                     PluginContext.Log.Error(message);
                     return;
                 case LogEventLevel.Information:
                     PluginContext.Log.Info(message);
                     break;
-                // Verbose, Debug, Warning and Fatal all land here, so Fatal is logged as a
-                // warning.
+                // Verbose, Debug and Warning all land here.
                 default:
                     PluginContext.Log.Warn(message);
                     break;

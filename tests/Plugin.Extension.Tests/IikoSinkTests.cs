@@ -43,6 +43,7 @@ namespace Plugin.Extension.Tests
             logger.Debug("отладка");
             logger.Warning("предупреждение");
             logger.Fatal("авария");
+            logger.Fatal(new InvalidOperationException("отказ"), "авария с исключением");
 
             Assert.Equal(
                 new[]
@@ -52,7 +53,8 @@ namespace Plugin.Extension.Tests
                     "Error с исключением | сбой",
                     "Warn отладка",
                     "Warn предупреждение",
-                    "Warn авария",
+                    "Error авария",
+                    "Error авария с исключением | отказ",
                 },
                 log.Calls);
         }
